@@ -19,7 +19,6 @@ namespace Tests
         {
             _service = Path.Combine(_base, "dkWSItemsPRIBENIA.exe");
             Directory.CreateDirectory(_server);
-            File.Copy(typeof(UpdateManager).Assembly.Location, _service, true);
             File.Delete(Path.Combine(_base, "log.txt"));
             File.WriteAllText(Path.Combine(_base, "update.json"),
                 "{ \"VersionUri\": \"" + new Uri(Path.Combine(_server, "version.txt")) + "\", " +
@@ -28,7 +27,6 @@ namespace Tests
 
         public void Dispose()
         {
-            File.Delete(_service);
             File.Delete(Path.Combine(_base, "existing.txt"));
             if (Directory.Exists(Path.Combine(_base, "sub")))
                 Directory.Delete(Path.Combine(_base, "sub"), true);
@@ -96,9 +94,16 @@ namespace Tests
         [Fact]
         public void MissingServiceIsReportedAndLogged()
         {
-            File.Delete(_service);
-
-            var output = RunUpdater();
+            File.Move(_service, _service + ".aside");
+            string output;
+            try
+            {
+                output = RunUpdater();
+            }
+            finally
+            {
+                File.Move(_service + ".aside", _service);
+            }
 
             Assert.Contains("Webservice not found!", output);
             Assert.Contains("Error : Webservice not found!", Log);
