@@ -301,38 +301,31 @@ namespace DevExpress.XtraEditors.Controls
         public ButtonPredefines Kind { get; set; }
     }
 
-    public class EditorButtonCollection : Collection<EditorButton>
+    /// <summary>A collection that tells its editor of each item added.</summary>
+    public class EditorItemCollection<T> : Collection<T>
     {
-        internal Action<EditorButton> Added;
+        internal Action<T> Added;
 
-        public void AddRange(EditorButton[] buttons)
+        public void AddRange(T[] items)
         {
-            foreach (var button in buttons) Add(button);
+            foreach (var item in items) Add(item);
         }
 
-        protected override void InsertItem(int index, EditorButton item)
+        protected override void InsertItem(int index, T item)
         {
             base.InsertItem(index, item);
             Added?.Invoke(item);
         }
     }
 
+    public class EditorButtonCollection : EditorItemCollection<EditorButton>
+    {
+    }
+
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public class ComboBoxItemCollection : Collection<object>
+    public class ComboBoxItemCollection : EditorItemCollection<object>
     {
-        internal Action<object> Added;
-
-        public void AddRange(object[] items)
-        {
-            foreach (var item in items) Add(item);
-        }
-
-        protected override void InsertItem(int index, object item)
-        {
-            base.InsertItem(index, item);
-            Added?.Invoke(item);
-        }
     }
 
     public class CheckedListBoxItem
