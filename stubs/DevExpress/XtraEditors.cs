@@ -273,12 +273,14 @@ namespace DevExpress.XtraEditors
             Show(item);
         }
 
+        internal IEnumerable<CheckedListBoxItem> All => base.Items.Cast<CheckedListBoxItem>();
+
         protected override void OnItemCheck(ItemCheckEventArgs ice)
         {
             if (!_syncing)
             {
                 _syncing = true;
-                Items.ElementAt(ice.Index).CheckState = ice.NewValue;
+                ((CheckedListBoxItem)base.Items[ice.Index]).CheckState = ice.NewValue;
                 _syncing = false;
             }
             base.OnItemCheck(ice);
@@ -361,7 +363,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : IEnumerable<CheckedListBoxItem>
     {
-        private readonly List<CheckedListBoxItem> _items = new List<CheckedListBoxItem>();
         private readonly CheckedListBoxControl _owner;
 
         internal CheckedListBoxItemCollection(CheckedListBoxControl owner) { _owner = owner; }
@@ -371,12 +372,11 @@ namespace DevExpress.XtraEditors.Controls
             foreach (var item in items)
             {
                 item.Owner = _owner;
-                _items.Add(item);
                 _owner.Add(item);
             }
         }
 
-        public IEnumerator<CheckedListBoxItem> GetEnumerator() { return _items.GetEnumerator(); }
+        public IEnumerator<CheckedListBoxItem> GetEnumerator() { return _owner.All.GetEnumerator(); }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }

@@ -47,17 +47,11 @@ namespace dkWSItemsPRIBENIA
                     status = 200;
                     answer = Answer(request, args[0], args[1], dataFile);
                 }
-                catch (SoapFault fault)
-                {
-                    status = 500;
-                    answer = Envelope("<SOAP-ENV:Fault><faultcode>SOAP-ENV:" + fault.Code + "</faultcode><faultstring>" +
-                        SecurityElement.Escape(fault.Message) + "</faultstring></SOAP-ENV:Fault>");
-                }
                 catch (Exception exc)
                 {
                     status = 500;
-                    answer = Envelope("<SOAP-ENV:Fault><faultcode>SOAP-ENV:Server</faultcode><faultstring>" +
-                        SecurityElement.Escape(exc.Message) + "</faultstring></SOAP-ENV:Fault>");
+                    answer = Envelope("<SOAP-ENV:Fault><faultcode>SOAP-ENV:" + ((exc as SoapFault)?.Code ?? "Server") +
+                        "</faultcode><faultstring>" + SecurityElement.Escape(exc.Message) + "</faultstring></SOAP-ENV:Fault>");
                 }
                 Console.WriteLine("{0} {1}", status, context.Request.Headers["SOAPAction"]);
                 var bytes = Encoding.UTF8.GetBytes(answer);
