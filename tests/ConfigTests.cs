@@ -62,8 +62,9 @@ namespace Tests
                 Assert.True(Field<ToggleSwitch>(form, "tsDebugEnable").IsOn);
                 Assert.Equal("!Get*", Field<ComboBoxEdit>(form, "cbeLogFilter").Text);
                 Assert.Equal("shop", Field<TextEdit>(form, "teAppName").Text);
-                // Only "1" checks an item; LogRequests=0 keeps the designer's Checked.
-                Assert.All(Field<CheckedListBoxControl>(form, "clbDoLog").Items, i => Assert.Equal(CheckState.Checked, i.CheckState));
+                // LogRequests=0 unchecks an item that the designer checks; LogRawHTTP=1 checks one it leaves unchecked.
+                Assert.Equal(new[] { CheckState.Unchecked, CheckState.Checked, CheckState.Checked },
+                    Field<CheckedListBoxControl>(form, "clbDoLog").Items.Select(i => i.CheckState).ToArray());
             }
 
             File.Delete(_ini);
@@ -87,7 +88,7 @@ namespace Tests
 
             var lines = File.ReadAllLines(_ini);
             Assert.Equal("; webservice settings", lines[0]);
-            foreach (var line in new[] { "Name=" + _data, "USER=bob", "ENABLED=0", "LogRequests=1", "LogResponses=0", "LogRawHTTP=1",
+            foreach (var line in new[] { "Name=" + _data, "USER=bob", "ENABLED=0", "LogRequests=0", "LogResponses=0", "LogRawHTTP=1",
                 "LoggingFilter=", "ENABLETCP=1", "Path=/var/log/ws.sil", "APPNAME=shop", "Keep=me", "HOST=debug.example", "PORT=4229" })
                 Assert.Contains(line, lines);
             Assert.True(Array.IndexOf(lines, "HOST=debug.example") > Array.IndexOf(lines, "[DEBUG]"));

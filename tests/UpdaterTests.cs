@@ -66,7 +66,7 @@ namespace Tests
         public void NewerVersionIsDownloadedAndExtractedOverTheFolder()
         {
             File.WriteAllText(Path.Combine(_base, "existing.txt"), "old");
-            Publish("99.0.0.0", "sub/", "sub/a.txt", "existing.txt");
+            Publish("99.0.0.0", "sub/", "sub/a.txt", "sub/deeper/b.txt", "existing.txt");
 
             var output = RunUpdater();
 
@@ -74,6 +74,8 @@ namespace Tests
             Assert.Contains("Starting Upgrade!", output);
             Assert.Contains("Upgrade Complete", output);
             Assert.Equal("new sub/a.txt", File.ReadAllText(Path.Combine(_base, "sub", "a.txt")));
+            // "sub/deeper/" has no entry of its own in the package
+            Assert.Equal("new sub/deeper/b.txt", File.ReadAllText(Path.Combine(_base, "sub", "deeper", "b.txt")));
             Assert.Equal("new existing.txt", File.ReadAllText(Path.Combine(_base, "existing.txt")));
             Assert.StartsWith("Upgraded : ", Log);
         }

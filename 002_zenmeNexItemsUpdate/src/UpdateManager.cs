@@ -52,6 +52,8 @@ namespace zenmeNex.ItemsUpdate
                 zipFile.Entries.Where(o=>o.Name != string.Empty).ToList().ForEach(e =>
                 {
                     Console.WriteLine(e.FullName);
+                    //a package may hold files in a folder that has no entry of its own
+                    Directory.CreateDirectory(Path.GetDirectoryName(GetEntryPath(basePath, e.FullName)));
                     e.ExtractToFile(
                         GetEntryPath(basePath, e.FullName), true);
                 });

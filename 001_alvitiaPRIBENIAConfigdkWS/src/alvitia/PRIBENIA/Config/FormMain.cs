@@ -43,13 +43,17 @@ namespace alvitia.PRIBENIA.Config
             tsRemoteDebug.IsOn = _iniFile.GetValue("ENABLETCP", "DEBUG") == "1";
             tsDebugEnable.IsOn = _iniFile.GetValue("ENABLED", "DEBUG") == "1";
 
-            // Each item's Tag is its key in the LOGGING section, set in the designer. Only "1"
-            // changes an item; any other value keeps its current check state, which starts from
-            // the designer defaults.
+            // Each item's Tag is its key in the LOGGING section, set in the designer. "1" checks
+            // an item and "0" unchecks it; any other value keeps its current check state, which
+            // starts from the designer defaults.
             clbDoLog.Items.ToList().ForEach(x => {
                 if(_iniFile.GetValue((string)x.Tag, "LOGGING")=="1")
                 {
                     x.CheckState = CheckState.Checked;
+                }
+                else if(_iniFile.GetValue((string)x.Tag, "LOGGING")=="0")
+                {
+                    x.CheckState = CheckState.Unchecked;
                 }
             });
 
@@ -127,6 +131,7 @@ namespace alvitia.PRIBENIA.Config
             {
                 beDataPath.Text = fb.SelectedPath;
             }
+            fb.Dispose();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -198,6 +203,7 @@ namespace alvitia.PRIBENIA.Config
                 {
                     Load(of.FileName);
                 }
+                of.Dispose();
 
                 e.Handled = true;
             }
@@ -219,6 +225,7 @@ namespace alvitia.PRIBENIA.Config
             {
                 beDebugLog.Text = of.FileName;
             }
+            of.Dispose();
         }
     }
 }
