@@ -151,6 +151,22 @@ namespace alvitia.PRIBENIA.Config.dkWS
             }
         }
 
+        private bool IsLocalFileSystemWebService(string url)
+        {
+            if (((url == null) 
+                        || (url == string.Empty)))
+            {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0)))
+            {
+                return true;
+            }
+            return false;
+        }
+
         /// <summary>
         /// One completion event per service call, each with its own handler type. Subscribers bind
         /// by member name. Renaming an event, or changing its casing as in getBarCodes,

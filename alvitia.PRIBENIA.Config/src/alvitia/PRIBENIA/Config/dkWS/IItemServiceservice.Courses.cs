@@ -471,5 +471,22 @@ namespace alvitia.PRIBENIA.Config.dkWS {
             // operation in the completion event.
             this.ChangeParticipantPaymentStatusAsync(bookingNumber, participantNumber, paymentStatus, null);
         }
+        
+        public void ChangeParticipantPaymentStatusAsync(string bookingNumber, string participantNumber, TComboBox_EMPartPaymentStatus paymentStatus, object userState) {
+            if ((this.ChangeParticipantPaymentStatusOperationCompleted == null)) {
+                this.ChangeParticipantPaymentStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnChangeParticipantPaymentStatusOperationCompleted);
+            }
+            this.InvokeAsync("ChangeParticipantPaymentStatus", new object[] {
+                        bookingNumber,
+                        participantNumber,
+                        paymentStatus}, this.ChangeParticipantPaymentStatusOperationCompleted, userState);
+        }
+        
+        private void OnChangeParticipantPaymentStatusOperationCompleted(object arg) {
+            if ((this.ChangeParticipantPaymentStatusCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ChangeParticipantPaymentStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
