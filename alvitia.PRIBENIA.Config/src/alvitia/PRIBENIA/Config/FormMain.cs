@@ -164,7 +164,7 @@ namespace alvitia.PRIBENIA.Config
 
                         // The result is not needed; the call only proves that the URL and
                         // credentials are accepted, and any failure is shown by the catch below.
-                        var c = port.GetCustomerGroup(DateTime.Now);
+                        port.GetCustomerGroup(DateTime.Now);
 
                         XtraMessageBox.Show("Connection OK!", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using alvitia.PRIBENIA.Config.dkWS;
 
 namespace alvitia.PRIBENIA.Config.dkWS
 {
